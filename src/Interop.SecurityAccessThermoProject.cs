@@ -458,6 +458,55 @@ public class MC3062xDRVClass :
      global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
      global::System.Runtime.InteropServices.DispId(1610809367)]
     public virtual extern bool MyTest();
+
+    [global::System.Runtime.CompilerServices.MethodImpl(
+     global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnInsLog(global::SecurityAccessThermoProject.__MC3062xDRV_OnInsLogEventHandler handler);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(
+     global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnInsLog(global::SecurityAccessThermoProject.__MC3062xDRV_OnInsLogEventHandler handler);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(
+     global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_Notify(global::SecurityAccessThermoProject.__MC3062xDRV_NotifyEventHandler handler);
+
+    [global::System.Runtime.CompilerServices.MethodImpl(
+     global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Notify(global::SecurityAccessThermoProject.__MC3062xDRV_NotifyEventHandler handler);
+}
+
+
+/// <summary>
+/// The coclass interface: `new MC3062xDRV()` creates an MC3062xDRVClass through COM. It carries the
+/// GUID of _MC3062xDRV, the default interface.
+/// </summary>
+[global::System.Runtime.InteropServices.ComImport, 
+ global::System.Runtime.InteropServices.Guid("3C0CEC77-2738-4891-8EC8-FAADC9D19D65"), 
+ global::System.Runtime.InteropServices.CoClass(typeof(global::SecurityAccessThermoProject.MC3062xDRVClass))]
+public interface MC3062xDRV : 
+    global::SecurityAccessThermoProject._MC3062xDRV, 
+    global::SecurityAccessThermoProject.__MC3062xDRV_Event {
+}
+
+
+/// <summary>
+/// The events of __MC3062xDRV as .NET sees them. ComEventInterface names the source interface and
+/// the provider that turns each add and remove into a connection point subscription. The members
+/// are methods, as C# lets no method named add_X implement an event.
+/// </summary>
+[global::System.Runtime.InteropServices.ComEventInterface(
+ typeof(global::SecurityAccessThermoProject.__MC3062xDRV), 
+ typeof(global::SecurityAccessThermoProject.__MC3062xDRV_EventProvider)), 
+ global::System.Runtime.InteropServices.ComVisible(false)]
+public interface __MC3062xDRV_Event {
+    void add_OnInsLog(global::SecurityAccessThermoProject.__MC3062xDRV_OnInsLogEventHandler handler);
+
+    void remove_OnInsLog(global::SecurityAccessThermoProject.__MC3062xDRV_OnInsLogEventHandler handler);
+
+    void add_Notify(global::SecurityAccessThermoProject.__MC3062xDRV_NotifyEventHandler handler);
+
+    void remove_Notify(global::SecurityAccessThermoProject.__MC3062xDRV_NotifyEventHandler handler);
 }
 
 
