@@ -271,6 +271,47 @@ internal sealed partial class __MC3062xDRV_EventProvider :
 
 
     /// <summary>
+    /// Ends in the same state as the last removal: every sink unadvised, the connection point
+    /// released and both fields null. A finalizer must not throw, so a failing call is dropped. At
+    /// shutdown the connection point may be finalized already, and Mono aborts on a call through it.
+    /// </summary>
+    ~__MC3062xDRV_EventProvider()
+    {
+        lock (this)
+        {
+            if (this.m_ConnectionPoint != null && !global::System.Environment.HasShutdownStarted)
+            {
+                try
+                {
+                    int index = 0;
+                    int count = this.m_aEventSinkHelpers.Count;
+                    if (index < count)
+                    {
+                        do
+                        {
+                            global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper 
+                            helper = 
+                            ((global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)
+                            (this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(
+                                helper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while (index < count);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(
+                        this.m_ConnectionPoint);
+                }
+                catch (global::System.Exception)
+                {
+                }
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
+        }
+    }
+
+    /// <summary>
     /// Invokes this type's non-public Finalize directly through reflection, then SuppressFinalize
     /// keeps the garbage collector from running it a second time for the same object.
     /// </summary>
