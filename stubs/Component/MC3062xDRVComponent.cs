@@ -148,7 +148,11 @@ public class MC3062xDRVComponent : _MC3062xDRV, MC3062xDRV___v0, IConnectionPoin
         sinks.Add(pdwCookie, (__MC3062xDRV)pUnkSink);
     }
 
-    public void Unadvise(int dwCookie) { sinks.Remove(dwCookie); }
+    public void Unadvise(int dwCookie) {
+        sinks.Remove(dwCookie);
+        // With no sink left, every connection point handed out is released or about to be.
+        if (sinks.Count == 0) connectionPoints.Clear();
+    }
 
     public void EnumConnections(out IEnumConnections ppEnum) { throw new NotImplementedException(); }
 }
