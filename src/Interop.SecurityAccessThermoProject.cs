@@ -7,9 +7,9 @@ namespace SecurityAccessThermoProject {
 /// implemented interface to COM, with no generated class interface.
 /// </summary>
 [global::System.Runtime.InteropServices.TypeLibType(
- ((global::System.Runtime.InteropServices.TypeLibTypeFlags)((int)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))), 
+ global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
  global::System.Runtime.InteropServices.ClassInterface(
- ((global::System.Runtime.InteropServices.ClassInterfaceType)((int)(global::System.Runtime.InteropServices.ClassInterfaceType.None))))]
+ global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed class __MC3062xDRV_SinkHelper : global::SecurityAccessThermoProject.__MC3062xDRV {
     public SecurityAccessThermoProject.__MC3062xDRV_OnInsLogEventHandler m_OnInsLogDelegate;
 
@@ -326,7 +326,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
 
 
 /// <summary>
-/// TypeLibType 2 is FCanCreate, so instances are created through COM. Every member is an
+/// FCanCreate: instances are created through COM. Every member is an
 /// InternalCall extern dispatched to the component by its DispId, which must match the type
 /// library. ComSourceInterfaces names __MC3062xDRV as the event interface in a null-separated list
 /// closed by a double null. Its events reach .NET through __MC3062xDRV_Event.
@@ -334,7 +334,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
 [global::System.Runtime.InteropServices.ComImport, 
  global::System.Runtime.InteropServices.Guid("DC549D4C-C0BC-4182-B005-FADA8998ABC1"), 
  global::System.Runtime.InteropServices.TypeLibType(
- ((short)(2))), 
+ global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), 
  global::System.Runtime.InteropServices.ComSourceInterfaces("SecurityAccessThermoProject.__MC3062xDRV\0\0"), 
  global::System.Runtime.InteropServices.ClassInterface(
  global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -552,12 +552,12 @@ public interface __MC3062xDRV_Event {
 
 
 /// <summary>
-/// TypeLibType 16 is FHidden. It uses the same DispIds as _MC3062xDRV for the shared methods and
-/// adds the Abort, Comm and NextDirToChange properties.
+/// A hidden interface. It uses the same DispIds as _MC3062xDRV for the shared methods and adds
+/// the Abort, Comm and NextDirToChange properties.
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport, 
  global::System.Runtime.InteropServices.TypeLibType(
- ((short)(16))), 
+ global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
  global::System.Runtime.InteropServices.Guid("AC9E979A-591F-4881-964F-6EBFAB7C6117")]
 public interface MC3062xDRV___v0 {
     /// <summary>
@@ -735,12 +735,12 @@ public interface MC3062xDRV___v0 {
 
 
 /// <summary>
-/// TypeLibType 4304 = 0x10D0 = FDispatchable 0x1000 | FNonExtensible 0x80 | FDual 0x40 | FHidden
-/// 0x10, a hidden dual interface whose DispIds match those on MC3062xDRVClass.
+/// A hidden dual interface whose DispIds match those on MC3062xDRVClass.
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport, 
  global::System.Runtime.InteropServices.TypeLibType(
- ((short)(4304))), 
+ global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible 
+ | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), 
  global::System.Runtime.InteropServices.Guid("3C0CEC77-2738-4891-8EC8-FAADC9D19D65")]
 public interface _MC3062xDRV {
     [global::System.Runtime.CompilerServices.MethodImpl(
@@ -872,20 +872,20 @@ public interface _MC3062xDRV {
 
 
 /// <summary>
-/// InterfaceType 2 is InterfaceIsIDispatch, so events arrive through IDispatch.Invoke and are
-/// matched to OnInsLog and Notify by DispId 1 and 2. TypeLibType 4240 = 0x1090 = FDispatchable |
-/// FNonExtensible | FHidden.
+/// A dispatch interface: events arrive through IDispatch.Invoke and are matched to OnInsLog and
+/// Notify by DispId 1 and 2.
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport, 
  global::System.Runtime.InteropServices.InterfaceType(
- ((short)(2))), 
+ global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), 
  global::System.Runtime.InteropServices.Guid("0AE57C30-5E52-4745-A6AE-6E8D794CC113"), 
  global::System.Runtime.InteropServices.TypeLibType(
- ((short)(4240)))]
+ global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible 
+ | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 public interface __MC3062xDRV {
     [global::System.Runtime.CompilerServices.MethodImpl(
-     (global::System.Runtime.CompilerServices.MethodImplOptions)((global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig 
-       | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall))), 
+     global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig 
+     | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
      global::System.Runtime.InteropServices.DispId(1)]
     void OnInsLog(
         [global::System.Runtime.InteropServices.In, 
@@ -893,8 +893,8 @@ public interface __MC3062xDRV {
          global::System.Runtime.InteropServices.UnmanagedType.BStr)] string msg);
 
     [global::System.Runtime.CompilerServices.MethodImpl(
-     (global::System.Runtime.CompilerServices.MethodImplOptions)((global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig 
-       | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall))), 
+     global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig 
+     | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), 
      global::System.Runtime.InteropServices.DispId(2)]
     void Notify(
         [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref global::SecurityAccessThermoProject.enuMsgId MsgId, 
