@@ -30,7 +30,6 @@ public sealed class __MC3062xDRV_SinkHelper : global::SecurityAccessThermoProjec
         if (this.m_OnInsLogDelegate != null)
         {
             this.m_OnInsLogDelegate(msg);
-            return;
         }
     }
 
@@ -46,7 +45,6 @@ public sealed class __MC3062xDRV_SinkHelper : global::SecurityAccessThermoProjec
         if (this.m_NotifyDelegate != null)
         {
             this.m_NotifyDelegate(ref msgId, ref value, ref maxValue);
-            return;
         }
     }
 
@@ -82,21 +80,15 @@ internal sealed partial class __MC3062xDRV_EventProvider :
 
     private void Init()
     {
-        System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-        // Same GUID as the __MC3062xDRV source interface declared further down.
-        // FindConnectionPoint must be asked for exactly that interface.
-        System.Guid m_uuid = new System.Guid(
-            (int)0x0AE57C30, 
-            unchecked((short)0x5E52), 
-            unchecked((short)0x4745), 
-            unchecked((byte)0xA6), 0xAE, 0x6E, 0x8D, 0x79, 0x4C, 0xC1, 0x13);
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+        // FindConnectionPoint must be asked for exactly the __MC3062xDRV source interface.
+        System.Guid uuid = typeof(global::SecurityAccessThermoProject.__MC3062xDRV).GUID;
         // A failing HRESULT here surfaces as an exception. Since Init runs inside add_, the
         // subscription then fails with no sink advised and the connection point still null.
         this.m_ConnectionPointContainer.FindConnectionPoint(
-            ref m_uuid, 
+            ref uuid, 
             out pCP);
-        this.m_ConnectionPoint = 
-            (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+        this.m_ConnectionPoint = pCP;
         this.m_aEventSinkHelpers = 
             new global::System.Collections.ArrayList();
     }
@@ -119,10 +111,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
             // call, so each handler runs once per event.
             global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper sinkHelper = 
                 new global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper();
-            int cookie = 0;
-            this.m_ConnectionPoint.Advise(sinkHelper, out 
-                cookie);
-            sinkHelper.m_dwCookie = cookie;
+            this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_OnInsLogDelegate = handler;
             this.m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -143,16 +132,14 @@ internal sealed partial class __MC3062xDRV_EventProvider :
                 {
                     do
                     {
-                        global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper 
-                        helper = 
-                        ((global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)
-                        (this.m_aEventSinkHelpers[index]));
+                        global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper helper = 
+                            (global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_OnInsLogDelegate != null)
                         {
                             // Delegate equality compares target and method, so a new delegate
                             // built over the same instance and method matches the one that was
                             // added.
-                            if (helper.m_OnInsLogDelegate.Equals(handler) == true)
+                            if (helper.m_OnInsLogDelegate.Equals(handler))
                             {
                                 // The helper leaves the list before Unadvise runs, so if Unadvise
                                 // throws, the list no longer holds a sink that the source may
@@ -178,7 +165,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
                                 break;
                             }
                         }
-                        index = (index + 1);
+                        index++;
                     }
                     while (index < count);
                 }
@@ -200,10 +187,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
             }
             global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper sinkHelper = 
                 new global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper();
-            int cookie = 0;
-            this.m_ConnectionPoint.Advise(sinkHelper, out 
-                cookie);
-            sinkHelper.m_dwCookie = cookie;
+            this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
             sinkHelper.m_NotifyDelegate = handler;
             this.m_aEventSinkHelpers.Add(sinkHelper);
         }
@@ -226,13 +210,11 @@ internal sealed partial class __MC3062xDRV_EventProvider :
                 {
                     do
                     {
-                        global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper 
-                        helper = 
-                        ((global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)
-                        (this.m_aEventSinkHelpers[index]));
+                        global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper helper = 
+                            (global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_NotifyDelegate != null)
                         {
-                            if (helper.m_NotifyDelegate.Equals(handler) == true)
+                            if (helper.m_NotifyDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(
@@ -247,7 +229,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
                                 break;
                             }
                         }
-                        index = (index + 1);
+                        index++;
                     }
                     while (index < count);
                 }
@@ -264,8 +246,7 @@ internal sealed partial class __MC3062xDRV_EventProvider :
         // IConnectionPointContainer, so a provider can only be built over an object that sources
         // events.
         this.m_ConnectionPointContainer = 
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
-            (container));
+            (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
     }
 
 
@@ -289,13 +270,11 @@ internal sealed partial class __MC3062xDRV_EventProvider :
                     {
                         do
                         {
-                            global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper 
-                            helper = 
-                            ((global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)
-                            (this.m_aEventSinkHelpers[index]));
+                            global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper helper = 
+                                (global::SecurityAccessThermoProject.__MC3062xDRV_SinkHelper)this.m_aEventSinkHelpers[index];
                             this.m_ConnectionPoint.Unadvise(
                                 helper.m_dwCookie);
-                            index = (index + 1);
+                            index++;
                         }
                         while (index < count);
                     }
@@ -317,10 +296,10 @@ internal sealed partial class __MC3062xDRV_EventProvider :
     /// </summary>
     public void Dispose()
     {
-         this.GetType().GetMethod("Finalize", 
-             global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)
-             .Invoke(this, null); 
-    global::System.GC.SuppressFinalize(this); 
+        this.GetType().GetMethod("Finalize", 
+            global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)
+            .Invoke(this, null);
+        global::System.GC.SuppressFinalize(this);
     }
 }
 
