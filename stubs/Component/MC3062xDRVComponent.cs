@@ -132,7 +132,7 @@ public class MC3062xDRVComponent : _MC3062xDRV, MC3062xDRV___v0, IConnectionPoin
     public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) {
         if (riid != typeof(__MC3062xDRV).GUID) throw new COMException("No such connection point", unchecked((int)0x80040200));
         ppCP = (IConnectionPoint)CreateComObject();
-        // Held while the component lives, so that Mono does not finalize it before the provider
+        // Held until no sink is left, so that Mono does not finalize it before the provider
         // whose finalizer unadvises through it.
         connectionPoints.Add(ppCP);
     }
